@@ -250,6 +250,17 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         }, cancellationToken);
     }
 
+    /// <summary>
+    /// Hands an applied change on to every event subscriber. Called with the lock held.
+    /// </summary>
+    private void PublishEvent(ArcusConfigEventArgs ev)
+    {
+        foreach (var subscriber in _eventSubscribers)
+        {
+            subscriber.TryWrite(ev);
+        }
+    }
+
     public PingResponse Ping(string message)
     {
         return new()
@@ -849,6 +860,12 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                 }
             }, "set device nickname");
 
+            PublishEvent(new()
+            {
+                Device = device,
+                SetDeviceNicknameRequest = new() { Device = device, Nickname = nickname },
+            });
+
             return new();
         }
     }
@@ -915,6 +932,12 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                     }
                 }
             }, "set interface nickname");
+
+            PublishEvent(new()
+            {
+                Device = device,
+                SetInterfaceNicknameRequest = new() { Device = device, InterfaceId = interfaceId, Nickname = nickname },
+            });
 
             return new();
         }
@@ -1109,6 +1132,12 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                         nativeConfig);
                 }
             }, "set Ethernet interface config");
+
+            PublishEvent(new()
+            {
+                Device = device,
+                SetEthernetInterfaceModeRequest = new() { Device = device, InterfaceId = interfaceId, Config = protoConfig },
+            });
 
             return new();
         }
@@ -1669,11 +1698,11 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
     }
 
     /// <summary>
-    /// Sends a Tc10 wake-up command (Flush or WakeUp) to the specified interface.
+    /// Sends a Tc10 wake-up command (Sleep or WakeUp) to the specified interface.
     /// </summary>
     public async Task<SendTc10CommandResponse> SendTc10Command(SendTc10CommandRequest request)
     {
-        if (request.Command != ClTc10Command.Flush && request.Command != ClTc10Command.WakeUp)
+        if (request.Command != ClTc10Command.Sleep && request.Command != ClTc10Command.WakeUp)
         {
             throw new RpcException(new Status(
                 StatusCode.InvalidArgument,
@@ -1851,29 +1880,31 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                     {
                         delegate* unmanaged[Cdecl]<void*, cl_firmware_update_result_t, void> cb =
                             &OnFirmwareUpdateFinished;
-                        nint cbPtr = (nint)cb;
+                        var callbacks = new cl_firmware_update_callbacks_t
+                        {
+                            user_data = (void*)GCHandle.ToIntPtr(resultHandle),
+                            update_finished = cb,
+                        };
 
                         if (blob is null)
                         {
                             fixed (byte* pPath = pathBytes)
                             {
-                                status = NativeMethods.cl_device_update_firmware_path(
+                                status = NativeMethods.cl_device_update_firmware_from_path(
                                     device.Ptr,
                                     pPath,
-                                    cbPtr,
-                                    (void*)GCHandle.ToIntPtr(resultHandle));
+                                    &callbacks);
                             }
                         }
                         else
                         {
                             fixed (byte* pBlob = blob)
                             {
-                                status = NativeMethods.cl_device_update_firmware_blob(
+                                status = NativeMethods.cl_device_update_firmware_from_blob(
                                     device.Ptr,
                                     pBlob,
-                                    blob.Length,
-                                    cbPtr,
-                                    (void*)GCHandle.ToIntPtr(resultHandle));
+                                    (nuint)blob.Length,
+                                    &callbacks);
                             }
                         }
                     }
