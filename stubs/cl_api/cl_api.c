@@ -175,10 +175,8 @@ void cl_client_destroy(cl_client_t *client)
 cl_status_t cl_client_scan_for_devices(cl_client_t *client, cl_device_list_t **device_list)
 {
     cl_device_list_t *list = malloc(sizeof *list);
-    if (client == NULL || list == NULL) {
-        free(list);
+    if (list == NULL)
         return CL_STATUS_INVALID_USAGE;
-    }
     list->count = 2;
     list->devices[0] = &client->devices[0];
     list->devices[1] = &client->devices[1];
@@ -295,15 +293,16 @@ cl_status_t cl_device_get_capabilities(cl_device_t *device, uint64_t *capabiliti
 
 static cl_status_t run_firmware_update(size_t size, cl_firmware_update_callbacks_t *callbacks)
 {
-    void *user_data = callbacks != NULL ? callbacks->user_data : NULL;
-    if (callbacks != NULL && callbacks->update_starting != NULL)
-        callbacks->update_starting(user_data, size);
-    if (callbacks != NULL && callbacks->report_progress != NULL)
-        callbacks->report_progress(user_data, size);
-    if (callbacks != NULL && callbacks->start_finalizing != NULL)
-        callbacks->start_finalizing(user_data);
-    if (callbacks != NULL && callbacks->update_finished != NULL)
-        callbacks->update_finished(user_data, size == 0 ? CL_UF_STATUS_FIRMWARE_CORRUPT : CL_UF_STATUS_SUCCESS);
+    if (callbacks == NULL)
+        return CL_STATUS_SUCCESS;
+    if (callbacks->update_starting != NULL)
+        callbacks->update_starting(callbacks->user_data, size);
+    if (callbacks->report_progress != NULL)
+        callbacks->report_progress(callbacks->user_data, size);
+    if (callbacks->start_finalizing != NULL)
+        callbacks->start_finalizing(callbacks->user_data);
+    if (callbacks->update_finished != NULL)
+        callbacks->update_finished(callbacks->user_data, size == 0 ? CL_UF_STATUS_FIRMWARE_CORRUPT : CL_UF_STATUS_SUCCESS);
     return CL_STATUS_SUCCESS;
 }
 
