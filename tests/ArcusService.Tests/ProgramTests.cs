@@ -33,6 +33,22 @@ public sealed class ProgramTests
         Assert.True(condition(), what);
     }
 
+    private static GrpcChannel OpenChannel()
+    {
+        return GrpcChannel.ForAddress("http://localhost", new GrpcChannelOptions
+        {
+            HttpHandler = new SocketsHttpHandler
+            {
+                ConnectCallback = async (_, cancellationToken) =>
+                {
+                    var socket = new Socket(AddressFamily.Unix, SocketType.Stream, ProtocolType.Unspecified);
+                    await socket.ConnectAsync(new UnixDomainSocketEndPoint(SocketPath), cancellationToken);
+                    return new NetworkStream(socket, ownsSocket: true);
+                },
+            },
+        });
+    }
+
     [Fact]
     public async Task Service_ServesTheSocket_RunsOnce_AndEndsWithItsParent()
     {
@@ -42,18 +58,7 @@ public sealed class ProgramTests
         {
             await WaitUntil(() => File.Exists(SocketPath) && File.Exists(ArcusServiceInfo.FileName), "service started");
 
-            using var channel = GrpcChannel.ForAddress("http://localhost", new GrpcChannelOptions
-            {
-                HttpHandler = new SocketsHttpHandler
-                {
-                    ConnectCallback = async (_, cancellationToken) =>
-                    {
-                        var socket = new Socket(AddressFamily.Unix, SocketType.Stream, ProtocolType.Unspecified);
-                        await socket.ConnectAsync(new UnixDomainSocketEndPoint(SocketPath), cancellationToken);
-                        return new NetworkStream(socket, ownsSocket: true);
-                    },
-                },
-            });
+            using var channel = OpenChannel();
             var client = new Kvaser.Arcus.Protos.ArcusService.ArcusServiceClient(channel);
             Assert.Equal("Pong: hi", (await client.PingAsync(new() { Message = "hi" })).Message);
             Assert.Contains("\"ApiVersion\": \"0.1.0\"", File.ReadAllText(ArcusServiceInfo.FileName));
@@ -70,6 +75,43 @@ public sealed class ProgramTests
             Assert.True(service.WaitForExit(30_000), "service ends with its parent");
             Assert.False(File.Exists(SocketPath));
             Assert.False(File.Exists(ArcusServiceInfo.FileName));
+        }
+        finally
+        {
+            if (!service.HasExited)
+            {
+                service.Kill();
+            }
+            if (!parent.HasExited)
+            {
+                parent.Kill();
+            }
+        }
+    }
+
+    [Fact]
+    public async Task Service_Starts_WhenItCannotMakeTheInfoFolder()
+    {
+        // The service runs in a mount namespace of its own, where the machine-wide Kvaser folder
+        // is read-only, as for a service without rights to write there.
+        var kvaserFolder = Path.GetDirectoryName(Path.GetDirectoryName(ArcusServiceInfo.FileName))!;
+        using var parent = Process.Start("sleep", "300");
+        using var service = Process.Start(new ProcessStartInfo("unshare", ["-m", "sh", "-c",
+            $"mkdir -p {kvaserFolder} && mount -t tmpfs -o ro tmpfs {kvaserFolder} && exec dotnet ArcusService.dll --parent-pid {parent.Id}"])
+        {
+            WorkingDirectory = AppContext.BaseDirectory,
+        })!;
+        try
+        {
+            await WaitUntil(() => File.Exists(SocketPath) || service.HasExited, "service started or ended");
+            Assert.False(service.HasExited, "service runs on without its info file");
+
+            using var channel = OpenChannel();
+            var client = new Kvaser.Arcus.Protos.ArcusService.ArcusServiceClient(channel);
+            Assert.Equal("Pong: hi", (await client.PingAsync(new() { Message = "hi" })).Message);
+
+            parent.Kill();
+            Assert.True(service.WaitForExit(30_000), "service ends with its parent");
         }
         finally
         {

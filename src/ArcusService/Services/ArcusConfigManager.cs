@@ -1118,6 +1118,11 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         {
             var iface = GetInterfaceHandle(device, interfaceId);
 
+            if (protoConfig is null)
+            {
+                throw new RpcException(new Status(StatusCode.InvalidArgument, "Invalid Ethernet config: no config given"));
+            }
+
             var nativeConfig = ProtoToNativeEthConfig(protoConfig);
 
             var supported = GetSupportedEthInterfaceModesCore(iface).Config;
@@ -1465,6 +1470,11 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
             var protoConfig = request.Config;
 
             EnsurePacketGeneratorSupported(iface);
+
+            if (protoConfig is null)
+            {
+                throw new RpcException(new Status(StatusCode.InvalidArgument, "Packet generator config is required"));
+            }
 
             InvokeWithRetry(() =>
             {

@@ -24,8 +24,17 @@ namespace ArcusService.Services
                 if (!Directory.Exists(dir))
                 {
                     // CreateDirectory also makes the missing parent folders under the common
-                    // application data folder.
-                    Directory.CreateDirectory(dir);
+                    // application data folder. Errors are caught as in Save, so a folder that
+                    // can't be made never stops the service; Save then warns of the failed write.
+                    try
+                    {
+                        Directory.CreateDirectory(dir);
+                    }
+                    catch (Exception ex)
+                    {
+                        // Non-fatal: log to console.
+                        Console.WriteLine("Warning: Failed to create service info folder " + dir + ": " + ex.Message);
+                    }
                 }
             }
         }
