@@ -39,7 +39,7 @@ public class Program
         builder.WebHost.UseUrls(Array.Empty<string>());
 
         // Read options before ConfigureKestrel so we can use them in the lambda.
-        var arcusServiceSection = builder.Configuration.GetSection("ArcusService");
+        var arcusServiceSection = builder.Configuration.GetSection(ArcusServiceOptions.Section);
         builder.Services.Configure<ArcusServiceOptions>(arcusServiceSection);
         var arcusServiceOptionsForKestrel = arcusServiceSection.Get<ArcusServiceOptions>();
         var ipcSocketFileModeValue = arcusServiceOptionsForKestrel?.IpcSocketFileMode;

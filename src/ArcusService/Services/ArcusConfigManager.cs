@@ -1033,7 +1033,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         ifaceStatus = new()
         {
             struct_size = (nuint)sizeof(cl_interface_status_t),
-            struct_version = 1,
+            struct_version = NativeMethods.CL_INTERFACE_STATUS_T_VERSION,
         };
 
         fixed (cl_interface_status_t* ifaceStatusPtr = &ifaceStatus)
@@ -1560,27 +1560,27 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
 
     private void EnsurePacketGeneratorSupported(ClInterfaceHandle iface)
     {
-        EnsureInterfaceCapability(iface, 16, "Packet generator");
+        EnsureInterfaceCapability(iface, NativeMethods.CL_INTERFACE_CAP_PACKET_GENERATOR, "Packet generator");
     }
 
     private void EnsureDcqSupported(ClInterfaceHandle iface)
     {
-        EnsureInterfaceCapability(iface, 2, "DCQ");
+        EnsureInterfaceCapability(iface, NativeMethods.CL_INTERFACE_CAP_DCQ, "DCQ");
     }
 
     private void EnsureCableTestSupported(ClInterfaceHandle iface)
     {
-        EnsureInterfaceCapability(iface, 4, "Cable test");
+        EnsureInterfaceCapability(iface, NativeMethods.CL_INTERFACE_CAP_CABLE_TEST, "Cable test");
     }
 
     private void EnsureLoopbackSupported(ClInterfaceHandle iface)
     {
-        EnsureInterfaceCapability(iface, 8, "Loopback");
+        EnsureInterfaceCapability(iface, NativeMethods.CL_INTERFACE_CAP_LOOPBACK, "Loopback");
     }
 
     private void EnsureTc10Supported(ClInterfaceHandle iface)
     {
-        EnsureInterfaceCapability(iface, 1, "Tc10");
+        EnsureInterfaceCapability(iface, NativeMethods.CL_INTERFACE_CAP_TC10, "Tc10");
     }
 
     public async Task<GetDeviceCapabilitiesResponse> GetDeviceCapabilities(GetDeviceCapabilitiesRequest request)
