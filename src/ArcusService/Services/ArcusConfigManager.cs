@@ -39,7 +39,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
     private readonly AsyncLock _syncObject = new();
     private readonly List<ChannelWriter<ArcusConfigEventArgs>> _eventSubscribers = [];
 
-    private ClClientHandle _client = default!;
+    private ClClientHandle _client;
     private ClDeviceListHandle _deviceList;
     private readonly List<ClDeviceHandle> _devices = [];
     private readonly Dictionary<(ulong Ean, ulong SerialNumber), List<ClInterfaceHandle>> _deviceInterfaces = [];
@@ -280,7 +280,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
             {
                 unsafe
                 {
-                    NativeMethods.cl_interface_list_destroy((cl_interface_list_t*)handle.Ptr);
+                    NativeMethods.cl_interface_list_destroy(handle.Ptr);
                 }
             }
             _interfaceListHandles.Clear();
@@ -352,8 +352,8 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
 
                         try
                         {
-                            var eanNative = (ulong)GetDeviceEan(dl);
-                            var serialNative = (ulong)GetSerialNumber(dl);
+                            var eanNative = GetDeviceEan(dl);
+                            var serialNative = GetSerialNumber(dl);
                             if (!seenDeviceIds.Add((eanNative, serialNative)))
                             {
                                 // A cl_device_list_t from the C API can report the same physical
@@ -432,17 +432,15 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         string version = Encoding.UTF8.GetString(versionBytes).TrimEnd('\0');
         string[] versionParts = version.Split('.', StringSplitOptions.None);
 
-        var s = versionParts.Length <= 3
+        return versionParts.Length <= 3
             ? string.Join('.', versionParts)
             : string.Join('.', versionParts[..3]) + "-" + string.Join('-', versionParts[3..]);
-
-        return s;
     }
 
     /// <summary>
     /// Gets the EAN of the device.
     /// </summary>
-    private unsafe long GetDeviceEan(ClDeviceHandle device)
+    private unsafe ulong GetDeviceEan(ClDeviceHandle device)
     {
         ulong ean = 0;
         InvokeWithRetry(() =>
@@ -452,7 +450,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
             ean = value;
             return status;
         }, "get device EAN");
-        return (long)ean;
+        return ean;
     }
 
     /// <summary>
@@ -519,7 +517,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         return (long)timestamp;
     }
 
-    private unsafe long GetSerialNumber(ClDeviceHandle device)
+    private unsafe ulong GetSerialNumber(ClDeviceHandle device)
     {
         ulong serialNumber = 0;
         InvokeWithRetry(() =>
@@ -529,7 +527,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
             serialNumber = value;
             return status;
         }, "get serial number");
-        return (long)serialNumber;
+        return serialNumber;
     }
 
     /// <summary>
@@ -578,10 +576,9 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
     private int GetNumInterfacesInternal(DeviceIdentifier device)
     {
         var deviceHandle = FindDevice(device);
-        var key = (device.Ean, (ulong)device.SerialNumber);
+        var key = (device.Ean, device.SerialNumber);
         var interfaces = GetOrLoadInterfaces(deviceHandle, key);
-        int numInterfaces = interfaces.Count;
-        return numInterfaces;
+        return interfaces.Count;
     }
 
     public async Task<GetNumInterfacesResponse> GetNumInterfaces(GetNumInterfacesRequest request)
@@ -953,12 +950,12 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         {
             var device = FindDevice(request.Device);
 
-            var response = new GetDeviceInfoResponse
+            return new GetDeviceInfoResponse
             {
                 Name = GetDeviceNameInternal(device),
                 FirmwareVersion = GetFirmwareVersion(device),
-                DeviceEan = FormatDeviceEan(unchecked((ulong)GetDeviceEan(device))),
-                SerialNumber = FormatSerialNumber(unchecked((ulong)GetSerialNumber(device))),
+                DeviceEan = FormatDeviceEan(GetDeviceEan(device)),
+                SerialNumber = FormatSerialNumber(GetSerialNumber(device)),
                 BootloaderVersion = GetBootloaderVersion(device),
                 PcbRevision = GetPcbRevision(device),
                 ManufacturingDate = DateTimeOffset
@@ -966,7 +963,6 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                     .DateTime
                     .ToString("yyyy-MM-dd"),
             };
-            return response;
         }
     }
 
@@ -1652,9 +1648,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
             var deviceHandle = FindDevice(request.Device);
             var pathBytes = Encoding.UTF8.GetBytes(request.FirmwarePath + "\0");
 
-            var result = await RunFirmwareUpdateOnThread(deviceHandle, pathBytes, null);
-
-            return result;
+            return await RunFirmwareUpdateOnThread(deviceHandle, pathBytes, null);
         }
     }
 
@@ -1669,9 +1663,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
             var deviceHandle = FindDevice(request.Device);
             var blob = request.FirmwareBlob.ToByteArray();
 
-            var result = await RunFirmwareUpdateOnThread(deviceHandle, null, blob);
-
-            return result;
+            return await RunFirmwareUpdateOnThread(deviceHandle, null, blob);
         }
     }
 
@@ -1980,7 +1972,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
     {
         var deviceHandle = FindDevice(device);
 
-        var key = (device.Ean, (ulong)device.SerialNumber);
+        var key = (device.Ean, device.SerialNumber);
         var interfaces = GetOrLoadInterfaces(deviceHandle, key);
         if (interfaceId < 0 || interfaceId >= interfaces.Count)
         {
@@ -2029,7 +2021,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         {
             if (!handle.IsNull)
             {
-                NativeMethods.cl_interface_list_destroy((cl_interface_list_t*)handle.Ptr);
+                NativeMethods.cl_interface_list_destroy(handle.Ptr);
             }
         }
         _interfaceListHandles.Clear();
@@ -2045,7 +2037,7 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
         if (!_client.IsNull)
         {
             NativeMethods.cl_client_destroy(_client.Ptr);
-            _client = default!;
+            _client = default;
         }
 
         _logger?.LogInformation("Cityline client API shut down");
