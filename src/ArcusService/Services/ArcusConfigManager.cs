@@ -348,12 +348,12 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                             break;
                         }
 
-                        ClDeviceHandle dl = new((nint)deviceHandle);
+                        ClDeviceHandle device = new((nint)deviceHandle);
 
                         try
                         {
-                            var eanNative = GetDeviceEan(dl);
-                            var serialNative = GetSerialNumber(dl);
+                            var eanNative = GetDeviceEan(device);
+                            var serialNative = GetSerialNumber(device);
                             if (!seenDeviceIds.Add((eanNative, serialNative)))
                             {
                                 // A cl_device_list_t from the C API can report the same physical
@@ -363,12 +363,12 @@ public sealed class ArcusConfigManager : IArcusConfigManager, IAsyncDisposable
                                 continue;
                             }
 
-                            _devices.Add(dl);
+                            _devices.Add(device);
                             deviceIds.Add((eanNative, serialNative));
                         }
                         catch (RpcException)
                         {
-                            _devices.Add(dl);
+                            _devices.Add(device);
                             deviceIds.Add(null);
                         }
                     }
